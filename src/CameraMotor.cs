@@ -6,7 +6,7 @@ public class CameraMotor : MonoBehaviour
 	public GameObject playerObject;
 	public Vector3 offset  = new Vector3(3.5f,1.3f,-0.8f);
 	void Start () {		//	Use this for initialization
-		
+		playerObject = GameObject.Find ("Player");
 	}
 
 	void Update () {	//	Update is called once per frame

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class SoundManager : MonoBehaviour
+{
+	public AudioSource thudSource;
+
+	public void playThudClip () {
+		thudSource.Play ();
+	}
+}
